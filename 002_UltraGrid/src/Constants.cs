@@ -152,12 +152,6 @@ namespace UltraGrid
 		ssCellMultiLineFalse = 2
 	}
 
-	public enum Constants_ChildRow
-	{
-		ssChildRowFirst = 0,
-		ssChildRowLast = 1,
-	}
-
 	/// <summary>
 	/// The Guid ties this enum to its COM type identity; changing it breaks hosts that look the
 	/// type up by that identifier.
@@ -657,13 +651,6 @@ namespace UltraGrid
 		/// -1 has every bit set, so it contains every other category when tested with a mask.
 		/// </summary>
 		ssPropCatAll = -1
-	}
-
-	public enum Constants_Refresh
-	{
-		ssRefreshDisplay = 0,
-		ssFireInitializeRow = 1,
-		ssRefetchAndFireInitializeRow = 2,
 	}
 
 	public enum Constants_RelatedVisibleColumn

@@ -174,6 +174,110 @@ namespace UltraGrid
         void PrintPreview([In] bool ShowPrintDialog, [Optional, In, MarshalAs(UnmanagedType.Struct)] object PrintLayout);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x8b7)]
         void ClearAllCachedCells();
+        [DispId(1004)]
+        SSCell ActiveCell { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1005)]
+        SSColScrollRegion ActiveColScrollRegion { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1006)]
+        SSRow ActiveRow { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1008)]
+        SSRowScrollRegion ActiveRowScrollRegion { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1185)]
+        SSAddNewBox AddNewBox { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2171)]
+        bool AlphaBlendEnabled { get; set; }
+        [DispId(1200)]
+        SSAppearances Appearances { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1187)]
+        SSBands Bands { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(-504)]
+        Constants_BorderStyle BorderStyle { get; set; }
+        [DispId(2206)]
+        Constants_BorderStyle BorderStyleCaption { get; set; }
+        [DispId(-518)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(1192)]
+        SSColScrollRegions ColScrollRegions { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1309)]
+        ISSUGDataFilter DataFilter { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2120)]
+        string DataMember { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2122)]
+        MSDATASRC.DataSource DataSource { [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(1281)]
+        ISSUGDrawFilter DrawFilter { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(1195)]
+        int EstimatedRows { get; set; }
+        [DispId(-512)]
+        StdType.StdFont Font { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2209)]
+        bool HasRows { get; }
+        [DispId(-515)]
+        [ComAliasName("StdType.OLE_HANDLE")] int hWnd { get; }
+        [DispId(2123)]
+        [ComAliasName("StdType.OLE_HANDLE")] int hWndEdit { get; }
+        [DispId(2101)]
+        object ImageList { [return: MarshalAs(UnmanagedType.IDispatch)] get; [param: MarshalAs(UnmanagedType.IDispatch)] set; }
+        [DispId(2100)]
+        SSImages Images { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2188)]
+        bool ImagesMasking { get; set; }
+        [DispId(2102)]
+        string ImagesURL { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2152)]
+        float InterBandSpacing { get; set; }
+        [DispId(2187)]
+        bool IsInEditMode { get; }
+        [DispId(1201)]
+        SSLayout Layout { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1202)]
+        SSLayouts Layouts { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2108)]
+        short MaxColScrollRegions { get; set; }
+        [DispId(2109)]
+        short MaxRowScrollRegions { get; set; }
+        [DispId(1551)]
+        Constants_OLEDrop OLEDropMode { get; set; }
+        [DispId(1188)]
+        SSOverrides Overrides { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2105)]
+        bool Redraw { get; set; }
+        [DispId(2172)]
+        [ComAliasName("StdType.OLE_COLOR")] uint RowConnectorColor { get; set; }
+        [DispId(2173)]
+        Constants_ConnectorStyle RowConnectorStyle { get; set; }
+        [DispId(2107)]
+        SSRowScrollRegions RowScrollRegions { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(-535)]
+        Constants_ScrollBars ScrollBars { get; set; }
+        [DispId(-527)]
+        SSSelected Selected { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2205)]
+        ISSUGSortFilter SortFilter { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2111)]
+        Constants_TabNavigation TabNavigation { get; set; }
+        [DispId(2112)]
+        int TipDelay { get; set; }
+        [DispId(1256)]
+        Constants_UpdateMode UpdateMode { get; set; }
+        [DispId(2124)]
+        bool UseImageList { get; set; }
+        [DispId(2141)]
+        SSValueLists ValueLists { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(2114)]
+        Constants_ViewStyle ViewStyle { get; set; }
+        [DispId(2115)]
+        Constants_ViewStyleBand ViewStyleBand { get; set; }
+        /// <summary>
+        /// EventEnabled is indexed by the event's id, so like DialogStrings it stands as a get_ and
+        /// a set_ method that take the index.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        bool get_EventEnabled([In] Constants_GridEventIds EventID);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void set_EventEnabled([In] Constants_GridEventIds EventID, [In] bool pVal);
     }
     /// <summary>
     /// The value list and value list item interfaces derive from ISSObjectBase rather than

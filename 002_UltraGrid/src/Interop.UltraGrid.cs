@@ -291,6 +291,30 @@ namespace UltraGrid
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
+  public delegate void DSSUltraGridEvents_OLECompleteDragEventHandler([MarshalAs(UnmanagedType.Interface)] ref SSReturnLong Effect);
+  
+  // Event interface DSSUltraGridEvents
+  [ComVisibleAttribute(false)]
+  public delegate void DSSUltraGridEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] ref SSDataObject Data, [MarshalAs(UnmanagedType.Interface)] ref SSReturnLong Effect, ref short Button, ref short Shift, ref float X, ref float Y);
+  
+  // Event interface DSSUltraGridEvents
+  [ComVisibleAttribute(false)]
+  public delegate void DSSUltraGridEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] ref SSDataObject Data, [MarshalAs(UnmanagedType.Interface)] ref SSReturnLong Effect, ref short Button, ref short Shift, ref float X, ref float Y, [MarshalAs(UnmanagedType.Interface)] ref SSReturnShort State);
+  
+  // Event interface DSSUltraGridEvents
+  [ComVisibleAttribute(false)]
+  public delegate void DSSUltraGridEvents_OLEGiveFeedbackEventHandler([MarshalAs(UnmanagedType.Interface)] ref SSReturnLong Effect, [MarshalAs(UnmanagedType.Interface)] ref SSReturnBoolean DefaultCursors);
+  
+  // Event interface DSSUltraGridEvents
+  [ComVisibleAttribute(false)]
+  public delegate void DSSUltraGridEvents_OLESetDataEventHandler([MarshalAs(UnmanagedType.Interface)] ref SSDataObject Data, [MarshalAs(UnmanagedType.Interface)] ref SSReturnShort DataFormat);
+  
+  // Event interface DSSUltraGridEvents
+  [ComVisibleAttribute(false)]
+  public delegate void DSSUltraGridEvents_OLEStartDragEventHandler([MarshalAs(UnmanagedType.Interface)] ref SSDataObject Data, [MarshalAs(UnmanagedType.Interface)] ref SSReturnLong AllowedEffects);
+  
+  // Event interface DSSUltraGridEvents
+  [ComVisibleAttribute(false)]
   public delegate void DSSUltraGridEvents_OnKillFocusEventHandler([ComAliasNameAttribute("StdType.OLE_HANDLE")] int hWndGettingFocus);
   
   // Event interface DSSUltraGridEvents

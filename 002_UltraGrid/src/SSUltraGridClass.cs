@@ -280,5 +280,317 @@ namespace UltraGrid {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2231)]
         public virtual extern void ClearAllCachedCells();
+        
+        [DispId(1004)]
+        public virtual extern SSCell ActiveCell { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(1005)]
+        public virtual extern SSColScrollRegion ActiveColScrollRegion { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(1006)]
+        public virtual extern SSRow ActiveRow { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(1008)]
+        public virtual extern SSRowScrollRegion ActiveRowScrollRegion { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(1185)]
+        public virtual extern SSAddNewBox AddNewBox { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(2171)]
+        public virtual extern bool AlphaBlendEnabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(1200)]
+        public virtual extern SSAppearances Appearances { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(1187)]
+        public virtual extern SSBands Bands { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(-504)]
+        public virtual extern Constants_BorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2206)]
+        public virtual extern Constants_BorderStyle BorderStyleCaption { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(-518)]
+        public virtual extern string Caption { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(1192)]
+        public virtual extern SSColScrollRegions ColScrollRegions { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(1309)]
+        public virtual extern ISSUGDataFilter DataFilter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(2120)]
+        public virtual extern string DataMember { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(2122)]
+        public virtual extern MSDATASRC.DataSource DataSource { [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(1281)]
+        public virtual extern ISSUGDrawFilter DrawFilter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(-514)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(1195)]
+        public virtual extern int EstimatedRows { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(-512)]
+        public virtual extern StdType.StdFont Font { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(2209)]
+        public virtual extern bool HasRows { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(-515)]
+        [ComAliasName("StdType.OLE_HANDLE")] public virtual extern int hWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(2123)]
+        [ComAliasName("StdType.OLE_HANDLE")] public virtual extern int hWndEdit { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(2101)]
+        public virtual extern object ImageList { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.IDispatch)] set; }
+        
+        [DispId(2100)]
+        public virtual extern SSImages Images { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(2188)]
+        public virtual extern bool ImagesMasking { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2102)]
+        public virtual extern string ImagesURL { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(2152)]
+        public virtual extern float InterBandSpacing { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2187)]
+        public virtual extern bool IsInEditMode { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(1201)]
+        public virtual extern SSLayout Layout { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(1202)]
+        public virtual extern SSLayouts Layouts { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(2108)]
+        public virtual extern short MaxColScrollRegions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2109)]
+        public virtual extern short MaxRowScrollRegions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(1551)]
+        public virtual extern Constants_OLEDrop OLEDropMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(1188)]
+        public virtual extern SSOverrides Overrides { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(2105)]
+        public virtual extern bool Redraw { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2172)]
+        [ComAliasName("StdType.OLE_COLOR")] public virtual extern uint RowConnectorColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2173)]
+        public virtual extern Constants_ConnectorStyle RowConnectorStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2107)]
+        public virtual extern SSRowScrollRegions RowScrollRegions { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(-535)]
+        public virtual extern Constants_ScrollBars ScrollBars { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(-527)]
+        public virtual extern SSSelected Selected { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(2205)]
+        public virtual extern ISSUGSortFilter SortFilter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        
+        [DispId(2111)]
+        public virtual extern Constants_TabNavigation TabNavigation { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2112)]
+        public virtual extern int TipDelay { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(1256)]
+        public virtual extern Constants_UpdateMode UpdateMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2124)]
+        public virtual extern bool UseImageList { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2141)]
+        public virtual extern SSValueLists ValueLists { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(2114)]
+        public virtual extern Constants_ViewStyle ViewStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2115)]
+        public virtual extern Constants_ViewStyleBand ViewStyleBand { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_EventEnabled([In] Constants_GridEventIds EventID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_EventEnabled([In] Constants_GridEventIds EventID, [In] bool pVal);
+        
+        public virtual extern event DSSUltraGridEvents_InitializeLayoutEventHandler InitializeLayout;
+        
+        public virtual extern event DSSUltraGridEvents_OLEStartDragEventHandler OLEStartDrag;
+        
+        public virtual extern event DSSUltraGridEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+        
+        public virtual extern event DSSUltraGridEvents_OLESetDataEventHandler OLESetData;
+        
+        public virtual extern event DSSUltraGridEvents_OLECompleteDragEventHandler OLECompleteDrag;
+        
+        public virtual extern event DSSUltraGridEvents_OLEDragOverEventHandler OLEDragOver;
+        
+        public virtual extern event DSSUltraGridEvents_OLEDragDropEventHandler OLEDragDrop;
+        
+        public virtual extern event DSSUltraGridEvents_ClickEventHandler Click;
+        
+        public virtual extern event DSSUltraGridEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event DSSUltraGridEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event DSSUltraGridEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event DSSUltraGridEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event DSSUltraGridEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event DSSUltraGridEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event DSSUltraGridEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event DSSUltraGridEvents_AfterCellActivateEventHandler AfterCellActivate;
+        
+        public virtual extern event DSSUltraGridEvents_AfterCellUpdateEventHandler AfterCellUpdate;
+        
+        public virtual extern event DSSUltraGridEvents_AfterColPosChangedEventHandler AfterColPosChanged;
+        
+        public virtual extern event DSSUltraGridEvents_AfterColRegionScrollEventHandler AfterColRegionScroll;
+        
+        public virtual extern event DSSUltraGridEvents_AfterColRegionSizeEventHandler AfterColRegionSize;
+        
+        public virtual extern event DSSUltraGridEvents_AfterEnterEditModeEventHandler AfterEnterEditMode;
+        
+        public virtual extern event DSSUltraGridEvents_AfterExitEditModeEventHandler AfterExitEditMode;
+        
+        public virtual extern event DSSUltraGridEvents_AfterGroupPosChangedEventHandler AfterGroupPosChanged;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowActivateEventHandler AfterRowActivate;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowCollapsedEventHandler AfterRowCollapsed;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowExpandedEventHandler AfterRowExpanded;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowsDeletedEventHandler AfterRowsDeleted;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowInsertEventHandler AfterRowInsert;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowRegionScrollEventHandler AfterRowRegionScroll;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowRegionSizeEventHandler AfterRowRegionSize;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowResizeEventHandler AfterRowResize;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowUpdateEventHandler AfterRowUpdate;
+        
+        public virtual extern event DSSUltraGridEvents_AfterSelectChangeEventHandler AfterSelectChange;
+        
+        public virtual extern event DSSUltraGridEvents_AfterSortChangeEventHandler AfterSortChange;
+        
+        public virtual extern event DSSUltraGridEvents_AfterCellCancelUpdateEventHandler AfterCellCancelUpdate;
+        
+        public virtual extern event DSSUltraGridEvents_AfterRowCancelUpdateEventHandler AfterRowCancelUpdate;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeAutoSizeEditEventHandler BeforeAutoSizeEdit;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeCellActivateEventHandler BeforeCellActivate;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeCellUpdateEventHandler BeforeCellUpdate;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeColPosChangedEventHandler BeforeColPosChanged;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeColRegionScrollEventHandler BeforeColRegionScroll;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeColRegionSizeEventHandler BeforeColRegionSize;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeColRegionSplitEventHandler BeforeColRegionSplit;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeColRegionRemovedEventHandler BeforeColRegionRemoved;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeCellDeactivateEventHandler BeforeCellDeactivate;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeCellListDropDownEventHandler BeforeCellListDropDown;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeEnterEditModeEventHandler BeforeEnterEditMode;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeExitEditModeEventHandler BeforeExitEditMode;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeGroupPosChangedEventHandler BeforeGroupPosChanged;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowActivateEventHandler BeforeRowActivate;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowDeactivateEventHandler BeforeRowDeactivate;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowCollapsedEventHandler BeforeRowCollapsed;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowExpandedEventHandler BeforeRowExpanded;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowInsertEventHandler BeforeRowInsert;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowRegionScrollEventHandler BeforeRowRegionScroll;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowRegionSizeEventHandler BeforeRowRegionSize;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowRegionSplitEventHandler BeforeRowRegionSplit;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowRegionRemovedEventHandler BeforeRowRegionRemoved;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowResizeEventHandler BeforeRowResize;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowUpdateEventHandler BeforeRowUpdate;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeSelectChangeEventHandler BeforeSelectChange;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeSortChangeEventHandler BeforeSortChange;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeCellCancelUpdateEventHandler BeforeCellCancelUpdate;
+        
+        public virtual extern event DSSUltraGridEvents_BeforeRowCancelUpdateEventHandler BeforeRowCancelUpdate;
+        
+        public virtual extern event DSSUltraGridEvents_ClickCellButtonEventHandler ClickCellButton;
+        
+        public virtual extern event DSSUltraGridEvents_CellChangeEventHandler CellChange;
+        
+        public virtual extern event DSSUltraGridEvents_CellListSelectEventHandler CellListSelect;
+        
+        public virtual extern event DSSUltraGridEvents_AfterCellListCloseUpEventHandler AfterCellListCloseUp;
+        
+        public virtual extern event DSSUltraGridEvents_ErrorEventHandler Error;
+        
+        public virtual extern event DSSUltraGridEvents_InitializeRowEventHandler InitializeRow;
+        
+        public virtual extern event DSSUltraGridEvents_MouseEnterEventHandler MouseEnter;
+        
+        public virtual extern event DSSUltraGridEvents_MouseExitEventHandler MouseExit;
+        
+        public virtual extern event DSSUltraGridEvents_OnKillFocusEventHandler OnKillFocus;
+        
+        public virtual extern event DSSUltraGridEvents_OnSetFocusEventHandler OnSetFocus;
+        
+        public virtual extern event DSSUltraGridEvents_PostMessageReceivedEventHandler PostMessageReceived;
+        
+        public virtual extern event DSSUltraGridEvents_OnSelectionDragEventHandler OnSelectionDrag;
+        
+        public virtual extern event DSSUltraGridEvents_InitializePrintEventHandler InitializePrint;
+        
+        public virtual extern event DSSUltraGridEvents_BeforePrintEventHandler BeforePrint;
+        
+        public virtual extern event DSSUltraGridEvents_InitializePrintPreviewEventHandler InitializePrintPreview;
+        
+        public virtual extern event DSSUltraGridEvents_InitializeLogicalPrintPageEventHandler InitializeLogicalPrintPage;
     }
 }

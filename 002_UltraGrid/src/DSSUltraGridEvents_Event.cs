@@ -1,0 +1,97 @@
+namespace UltraGrid
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// The control's event interface: one event per DSSUltraGridEvents method. The runtime reads
+	/// ComEventInterface to hand each add and remove to a DSSUltraGridEvents_EventProvider made
+	/// once for the control.
+	/// </summary>
+	[ComEventInterface(typeof(DSSUltraGridEvents), typeof(DSSUltraGridEvents_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface DSSUltraGridEvents_Event
+	{
+		event DSSUltraGridEvents_InitializeLayoutEventHandler InitializeLayout;
+		event DSSUltraGridEvents_OLEStartDragEventHandler OLEStartDrag;
+		event DSSUltraGridEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+		event DSSUltraGridEvents_OLESetDataEventHandler OLESetData;
+		event DSSUltraGridEvents_OLECompleteDragEventHandler OLECompleteDrag;
+		event DSSUltraGridEvents_OLEDragOverEventHandler OLEDragOver;
+		event DSSUltraGridEvents_OLEDragDropEventHandler OLEDragDrop;
+		event DSSUltraGridEvents_ClickEventHandler Click;
+		event DSSUltraGridEvents_DblClickEventHandler DblClick;
+		event DSSUltraGridEvents_KeyDownEventHandler KeyDown;
+		event DSSUltraGridEvents_KeyPressEventHandler KeyPress;
+		event DSSUltraGridEvents_KeyUpEventHandler KeyUp;
+		event DSSUltraGridEvents_MouseDownEventHandler MouseDown;
+		event DSSUltraGridEvents_MouseMoveEventHandler MouseMove;
+		event DSSUltraGridEvents_MouseUpEventHandler MouseUp;
+		event DSSUltraGridEvents_AfterCellActivateEventHandler AfterCellActivate;
+		event DSSUltraGridEvents_AfterCellUpdateEventHandler AfterCellUpdate;
+		event DSSUltraGridEvents_AfterColPosChangedEventHandler AfterColPosChanged;
+		event DSSUltraGridEvents_AfterColRegionScrollEventHandler AfterColRegionScroll;
+		event DSSUltraGridEvents_AfterColRegionSizeEventHandler AfterColRegionSize;
+		event DSSUltraGridEvents_AfterEnterEditModeEventHandler AfterEnterEditMode;
+		event DSSUltraGridEvents_AfterExitEditModeEventHandler AfterExitEditMode;
+		event DSSUltraGridEvents_AfterGroupPosChangedEventHandler AfterGroupPosChanged;
+		event DSSUltraGridEvents_AfterRowActivateEventHandler AfterRowActivate;
+		event DSSUltraGridEvents_AfterRowCollapsedEventHandler AfterRowCollapsed;
+		event DSSUltraGridEvents_AfterRowExpandedEventHandler AfterRowExpanded;
+		event DSSUltraGridEvents_AfterRowsDeletedEventHandler AfterRowsDeleted;
+		event DSSUltraGridEvents_AfterRowInsertEventHandler AfterRowInsert;
+		event DSSUltraGridEvents_AfterRowRegionScrollEventHandler AfterRowRegionScroll;
+		event DSSUltraGridEvents_AfterRowRegionSizeEventHandler AfterRowRegionSize;
+		event DSSUltraGridEvents_AfterRowResizeEventHandler AfterRowResize;
+		event DSSUltraGridEvents_AfterRowUpdateEventHandler AfterRowUpdate;
+		event DSSUltraGridEvents_AfterSelectChangeEventHandler AfterSelectChange;
+		event DSSUltraGridEvents_AfterSortChangeEventHandler AfterSortChange;
+		event DSSUltraGridEvents_AfterCellCancelUpdateEventHandler AfterCellCancelUpdate;
+		event DSSUltraGridEvents_AfterRowCancelUpdateEventHandler AfterRowCancelUpdate;
+		event DSSUltraGridEvents_BeforeAutoSizeEditEventHandler BeforeAutoSizeEdit;
+		event DSSUltraGridEvents_BeforeCellActivateEventHandler BeforeCellActivate;
+		event DSSUltraGridEvents_BeforeCellUpdateEventHandler BeforeCellUpdate;
+		event DSSUltraGridEvents_BeforeColPosChangedEventHandler BeforeColPosChanged;
+		event DSSUltraGridEvents_BeforeColRegionScrollEventHandler BeforeColRegionScroll;
+		event DSSUltraGridEvents_BeforeColRegionSizeEventHandler BeforeColRegionSize;
+		event DSSUltraGridEvents_BeforeColRegionSplitEventHandler BeforeColRegionSplit;
+		event DSSUltraGridEvents_BeforeColRegionRemovedEventHandler BeforeColRegionRemoved;
+		event DSSUltraGridEvents_BeforeCellDeactivateEventHandler BeforeCellDeactivate;
+		event DSSUltraGridEvents_BeforeCellListDropDownEventHandler BeforeCellListDropDown;
+		event DSSUltraGridEvents_BeforeEnterEditModeEventHandler BeforeEnterEditMode;
+		event DSSUltraGridEvents_BeforeExitEditModeEventHandler BeforeExitEditMode;
+		event DSSUltraGridEvents_BeforeGroupPosChangedEventHandler BeforeGroupPosChanged;
+		event DSSUltraGridEvents_BeforeRowActivateEventHandler BeforeRowActivate;
+		event DSSUltraGridEvents_BeforeRowDeactivateEventHandler BeforeRowDeactivate;
+		event DSSUltraGridEvents_BeforeRowCollapsedEventHandler BeforeRowCollapsed;
+		event DSSUltraGridEvents_BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+		event DSSUltraGridEvents_BeforeRowExpandedEventHandler BeforeRowExpanded;
+		event DSSUltraGridEvents_BeforeRowInsertEventHandler BeforeRowInsert;
+		event DSSUltraGridEvents_BeforeRowRegionScrollEventHandler BeforeRowRegionScroll;
+		event DSSUltraGridEvents_BeforeRowRegionSizeEventHandler BeforeRowRegionSize;
+		event DSSUltraGridEvents_BeforeRowRegionSplitEventHandler BeforeRowRegionSplit;
+		event DSSUltraGridEvents_BeforeRowRegionRemovedEventHandler BeforeRowRegionRemoved;
+		event DSSUltraGridEvents_BeforeRowResizeEventHandler BeforeRowResize;
+		event DSSUltraGridEvents_BeforeRowUpdateEventHandler BeforeRowUpdate;
+		event DSSUltraGridEvents_BeforeSelectChangeEventHandler BeforeSelectChange;
+		event DSSUltraGridEvents_BeforeSortChangeEventHandler BeforeSortChange;
+		event DSSUltraGridEvents_BeforeCellCancelUpdateEventHandler BeforeCellCancelUpdate;
+		event DSSUltraGridEvents_BeforeRowCancelUpdateEventHandler BeforeRowCancelUpdate;
+		event DSSUltraGridEvents_ClickCellButtonEventHandler ClickCellButton;
+		event DSSUltraGridEvents_CellChangeEventHandler CellChange;
+		event DSSUltraGridEvents_CellListSelectEventHandler CellListSelect;
+		event DSSUltraGridEvents_AfterCellListCloseUpEventHandler AfterCellListCloseUp;
+		event DSSUltraGridEvents_ErrorEventHandler Error;
+		event DSSUltraGridEvents_InitializeRowEventHandler InitializeRow;
+		event DSSUltraGridEvents_MouseEnterEventHandler MouseEnter;
+		event DSSUltraGridEvents_MouseExitEventHandler MouseExit;
+		event DSSUltraGridEvents_OnKillFocusEventHandler OnKillFocus;
+		event DSSUltraGridEvents_OnSetFocusEventHandler OnSetFocus;
+		event DSSUltraGridEvents_PostMessageReceivedEventHandler PostMessageReceived;
+		event DSSUltraGridEvents_OnSelectionDragEventHandler OnSelectionDrag;
+		event DSSUltraGridEvents_InitializePrintEventHandler InitializePrint;
+		event DSSUltraGridEvents_BeforePrintEventHandler BeforePrint;
+		event DSSUltraGridEvents_InitializePrintPreviewEventHandler InitializePrintPreview;
+		event DSSUltraGridEvents_InitializeLogicalPrintPageEventHandler InitializeLogicalPrintPage;
+	}
+}
