@@ -58,7 +58,7 @@ namespace AxUltraGrid {
                 if ((this.ocx  == null)) {
                     throw new InvalidActiveXStateException("TagVariant", ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.TagVariant;
+                return this.ocx.get_TagVariant();
             }
             set {
                 if ((this.ocx  == null)) {
@@ -132,7 +132,7 @@ namespace AxUltraGrid {
                 if ((this.ocx  == null)) {
                     throw new InvalidActiveXStateException("Appearance", ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.Appearance;
+                return this.ocx.get_Appearance();
             }
             set {
                 if ((this.ocx  == null)) {
@@ -212,7 +212,7 @@ namespace AxUltraGrid {
                 if ((this.ocx  == null)) {
                     throw new InvalidActiveXStateException("Override", ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.Override;
+                return this.ocx.get_Override();
             }
             set {
                 if ((this.ocx  == null)) {
@@ -275,7 +275,7 @@ namespace AxUltraGrid {
                 if ((this.ocx  == null)) {
                     throw new InvalidActiveXStateException("CaptionAppearance", ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.CaptionAppearance;
+                return this.ocx.get_CaptionAppearance();
             }
             set {
                 if ((this.ocx  == null)) {
@@ -355,7 +355,7 @@ namespace AxUltraGrid {
         [DispIdAttribute(-512)]
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [TypeConverter(typeof(AxHost.FontConverter))]
+        [TypeConverter(typeof(System.Drawing.FontConverter))]
         [ComAliasName("StdType.StdFont")]
         public override System.Drawing.Font Font {
             get {
