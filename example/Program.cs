@@ -48,5 +48,10 @@ static class Program
         Console.WriteLine("The control got back cancel={0}", update[1]);
         object[] drag = control.Raise("OLEDragOver", null, 0, (short)1, (short)0, 10f, 20f, (short)0);
         Console.WriteLine("The control got back x={0} y={1}", drag[4], drag[5]);
+
+        // The interop library's own event path: subscribe on the control as an SSUltraGrid.
+        SSUltraGrid ssGrid = control.Control;
+        ssGrid.AfterRowInsert += row => Console.WriteLine("AfterRowInsert, through SSUltraGrid");
+        control.Raise("AfterRowInsert", new object[] { null });
     }
 }

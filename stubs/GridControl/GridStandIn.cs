@@ -26,6 +26,7 @@ namespace Stubs
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         readonly Dictionary<int, DSSUltraGridEvents> sinks = new Dictionary<int, DSSUltraGridEvents>();
         int lastCookie;
+        object eventProvider;
 
         /// <summary>Each method call that reached the control, by name, with its arguments.</summary>
         public readonly List<KeyValuePair<string, object[]>> Calls = new List<KeyValuePair<string, object[]>>();
@@ -76,6 +77,18 @@ namespace Stubs
             return args;
         }
 
+        /// <summary>
+        /// Stands in for Marshal.ReleaseComObject on the control, which can't take this object:
+        /// disposes the event provider, as the runtime does when it releases the control.
+        /// </summary>
+        public void Release()
+        {
+            var provider = (IDisposable)eventProvider;
+            eventProvider = null;
+            if (provider != null)
+                provider.Dispose();
+        }
+
         public override IMessage Invoke(IMessage msg)
         {
             var call = (IMethodCallMessage)msg;
@@ -98,6 +111,26 @@ namespace Stubs
             else if (name == "Unadvise")
             {
                 sinks.Remove((int)args[0]);
+            }
+            else if (method.DeclaringType == typeof(DSSUltraGridEvents_Event))
+            {
+                // As the runtime does for a COM object: the provider that the event interface
+                // names, made once with the control as its connection point container, takes every
+                // add and remove.
+                var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(
+                    method.DeclaringType, typeof(ComEventInterfaceAttribute));
+                if (eventProvider == null)
+                    eventProvider = Activator.CreateInstance(attribute.EventProvider,
+                        BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                        null, new object[] { GetTransparentProxy() }, null);
+                try
+                {
+                    attribute.EventProvider.GetMethod(name).Invoke(eventProvider, args);
+                }
+                catch (TargetInvocationException e)
+                {
+                    return new ReturnMessage(e.InnerException, call);
+                }
             }
             else if (name.StartsWith("get_"))
             {
