@@ -95,7 +95,8 @@ namespace Stubs
             var method = (MethodInfo)call.MethodBase;
             object[] args = call.Args;
             string name = call.MethodName;
-            object result = null;
+            Type returns = method.ReturnType;
+            object result = returns.IsValueType && returns != typeof(void) ? Activator.CreateInstance(returns) : null;
 
             if (name == "FindConnectionPoint")
             {
@@ -134,8 +135,9 @@ namespace Stubs
             }
             else if (name.StartsWith("get_"))
             {
-                if (!values.TryGetValue(Key(name, args, args.Length), out result) && method.ReturnType.IsValueType)
-                    result = Activator.CreateInstance(method.ReturnType);
+                string key = Key(name, args, args.Length);
+                if (values.ContainsKey(key))
+                    result = values[key];
             }
             else if (name.StartsWith("set_") || name.StartsWith("let_"))
             {
@@ -144,8 +146,6 @@ namespace Stubs
             else
             {
                 Calls.Add(new KeyValuePair<string, object[]>(name, (object[])args.Clone()));
-                if (method.ReturnType.IsValueType && method.ReturnType != typeof(void))
-                    result = Activator.CreateInstance(method.ReturnType);
             }
             return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
         }
