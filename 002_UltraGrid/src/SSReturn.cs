@@ -4,7 +4,8 @@ namespace UltraGrid
 {
 	/// <summary>
 	/// The result holders that the control hands to event handlers: a handler cancels an action,
-	/// or changes an effect or format, by setting Value.
+	/// or changes an effect or format, by setting Value. The IIDs in this file are not read from
+	/// the control's type library, which isn't at hand: check them against it before COM use.
 	/// </summary>
 	[ComImport]
 	[Guid("C9960054-043B-4E82-82BC-A8509323BD7D")]
