@@ -55,7 +55,7 @@ public class AttachedGridTests
         grid.PrintPreview(true);
         grid.UIElementFromPoint(1.5f, 2.5f);
         grid.ExpandAll();
-        grid.GetRow(Constants_ChildRow.ssChildRowLast);
+        grid.GetRow(Constants_ChildRow.ssChildRowFirst);
 
         Assert.Equal(new object[] { (Constants_Refresh)0 }, CallArgs("Refresh"));
         Assert.Equal(new object[] { 7, Missing.Value, Missing.Value }, CallArgs("PostMessage"));
@@ -64,7 +64,8 @@ public class AttachedGridTests
         Assert.Equal(new object[] { true, Missing.Value }, CallArgs("PrintPreview"));
         Assert.Equal(new object[] { 1.5f, 2.5f, false }, CallArgs("UIElementFromPoint"));
         Assert.Empty(CallArgs("ExpandAll"));
-        Assert.Equal(new object[] { Constants_ChildRow.ssChildRowLast }, CallArgs("GetRow"));
+        // The control takes 0 as its first row.
+        Assert.Equal(0, (int)CallArgs("GetRow")[0]);
     }
 
     [Fact]

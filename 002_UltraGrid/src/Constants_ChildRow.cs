@@ -3,9 +3,9 @@ namespace UltraGrid
     public enum Constants_ChildRow
     {
         /// <summary>
-        /// Values start at 1, not 0, so default(Constants_ChildRow) names no member.
+        /// Numbered from 0 like Constants_SiblingRow; the control reads the number.
         /// </summary>
-        ssChildRowFirst = 1,
+        ssChildRowFirst = 0,
         ssChildRowLast,
         ssChildRowNext,
         ssChildRowPrev,
