@@ -356,7 +356,7 @@ namespace AxUltraGrid {
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [TypeConverter(typeof(System.Drawing.FontConverter))]
-        [ComAliasName("StdType.StdFont")]
+        [ComAliasName("stdole.StdFont")]
         public override System.Drawing.Font Font {
             get {
                 // This falls back to base.Font while the control is missing or its properties are
@@ -377,7 +377,7 @@ namespace AxUltraGrid {
                 if ((this.ocx  != null)) {
                     // The managed Font is converted to an OLE font and cast to the StdFont type
                     // the interface expects.
-                    this.ocx.Font = ((StdType.StdFont)(GetIFontFromFont(value)));
+                    this.ocx.Font = ((stdole.StdFont)(GetIFontFromFont(value)));
                 }
             }
         }

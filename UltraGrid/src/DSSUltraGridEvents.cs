@@ -67,11 +67,11 @@ namespace UltraGrid
         /// values are in pixels.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-605)]
-        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-606)]
-        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-607)]
-        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x3e8)]
         void AfterCellActivate();
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x3ea)]
@@ -231,9 +231,9 @@ namespace UltraGrid
         /// widened into an IntPtr before use as a native handle.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x425)]
-        void OnKillFocus([ComAliasName("StdType.OLE_HANDLE")] int hWndGettingFocus);
+        void OnKillFocus([ComAliasName("stdole.OLE_HANDLE")] int hWndGettingFocus);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x424)]
-        void OnSetFocus([ComAliasName("StdType.OLE_HANDLE")] int hWndLosingFocus);
+        void OnSetFocus([ComAliasName("stdole.OLE_HANDLE")] int hWndLosingFocus);
         /// <summary>
         /// MsgData1 and MsgData2 are optional VARIANTs. When the sender leaves them out, they
         /// arrive as the COM missing-parameter value rather than as a value the handler supplied.

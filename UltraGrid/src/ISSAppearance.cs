@@ -1,6 +1,6 @@
 namespace UltraGrid
 {
-    using StdType;
+    using stdole;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -27,9 +27,9 @@ namespace UltraGrid
         /// Font and MouseIcon have only let_ forms here, so they are assigned by value.
         /// </summary>
         [DispId(-512), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.CompilerServices.SpecialName]
-        void let_Font([In, MarshalAs(UnmanagedType.Interface)] StdType.StdFont pFont);
+        void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont pFont);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(-522), System.Runtime.CompilerServices.SpecialName]
-        void let_MouseIcon([MarshalAs(UnmanagedType.Interface), In] StdType.StdPicture pVal);
+        void let_MouseIcon([MarshalAs(UnmanagedType.Interface), In] stdole.StdPicture pVal);
         /// <summary>
         /// Picture is a variant, so both set_ and let_ accept any object; the grid validates it.
         /// </summary>
@@ -41,7 +41,7 @@ namespace UltraGrid
         [SpecialName, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(-523)]
         void let_Picture([In, MarshalAs(UnmanagedType.Struct)] object pVal);
         [DispId(0x38), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.CompilerServices.SpecialName]
-        void let_PictureBackground([MarshalAs(UnmanagedType.Interface), In] StdType.StdPicture pVal);
+        void let_PictureBackground([MarshalAs(UnmanagedType.Interface), In] stdole.StdPicture pVal);
         /// <summary>
         /// Clone gives a separate appearance, so changes to the copy do not reach the source.
         /// </summary>

@@ -5,7 +5,7 @@ namespace UltraGrid
     using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using StdType;
+    using stdole;
 
     /// <summary>
     /// DefaultMember Item lets late-bound callers index the collection directly.

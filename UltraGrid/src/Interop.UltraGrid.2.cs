@@ -3,7 +3,7 @@ namespace UltraGrid
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using StdType;
+    using stdole;
     using MSDATASRC;
 
     /// <summary>

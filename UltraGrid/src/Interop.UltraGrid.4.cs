@@ -366,7 +366,7 @@ namespace UltraGrid
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1174)]
         [SpecialName]
-        void let_PreviewWindowIcon([In][MarshalAs(UnmanagedType.Interface)] StdType.StdPicture pVal);
+        void let_PreviewWindowIcon([In][MarshalAs(UnmanagedType.Interface)] stdole.StdPicture pVal);
     }
 
     /// <summary>

@@ -250,7 +250,7 @@ namespace UltraGrid {
         /// value to display a different cursor if desired.  If you set the value to zero no
         /// cursor will be displayed.</param>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void BeforeSetCursor([In()] [MarshalAs(UnmanagedType.Interface)] SSUIElement UIElement, [In()] bool ResizeCursor, [In()] [Out()] [ComAliasName("StdType.OLE_HANDLE")] ref int hCursor);
+        void BeforeSetCursor([In()] [MarshalAs(UnmanagedType.Interface)] SSUIElement UIElement, [In()] bool ResizeCursor, [In()] [Out()] [ComAliasName("stdole.OLE_HANDLE")] ref int hCursor);
         
         /// <summary>
         /// This AfterDraw event will occur after each element (Column Header, Group Header

@@ -76,7 +76,7 @@ namespace UltraGrid
         /// an OLE StdFont rather than a System.Drawing.Font.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-512)]
-        void let_Font([In, MarshalAs(UnmanagedType.Interface)] StdType.StdFont pFont);
+        void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont pFont);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x89d)]
         void let_SortFilter([In, MarshalAs(UnmanagedType.Interface)] ISSUGSortFilter pVal);
         /// <summary>
@@ -211,13 +211,13 @@ namespace UltraGrid
         [DispId(1195)]
         int EstimatedRows { get; set; }
         [DispId(-512)]
-        StdType.StdFont Font { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        stdole.StdFont Font { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(2209)]
         bool HasRows { get; }
         [DispId(-515)]
-        [ComAliasName("StdType.OLE_HANDLE")] int hWnd { get; }
+        [ComAliasName("stdole.OLE_HANDLE")] int hWnd { get; }
         [DispId(2123)]
-        [ComAliasName("StdType.OLE_HANDLE")] int hWndEdit { get; }
+        [ComAliasName("stdole.OLE_HANDLE")] int hWndEdit { get; }
         [DispId(2101)]
         object ImageList { [return: MarshalAs(UnmanagedType.IDispatch)] get; [param: MarshalAs(UnmanagedType.IDispatch)] set; }
         [DispId(2100)]
@@ -245,7 +245,7 @@ namespace UltraGrid
         [DispId(2105)]
         bool Redraw { get; set; }
         [DispId(2172)]
-        [ComAliasName("StdType.OLE_COLOR")] uint RowConnectorColor { get; set; }
+        [ComAliasName("stdole.OLE_COLOR")] uint RowConnectorColor { get; set; }
         [DispId(2173)]
         Constants_ConnectorStyle RowConnectorStyle { get; set; }
         [DispId(2107)]

@@ -147,9 +147,9 @@ namespace UltraGrid
         /// taking a StdFont by value.
         /// </summary>
         [DispId(-512), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void let_Font([MarshalAs(UnmanagedType.Interface), In] StdType.StdFont pFont);
+        public virtual extern void let_Font([MarshalAs(UnmanagedType.Interface), In] stdole.StdFont pFont);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(-522)]
-        public virtual extern void let_MouseIcon([MarshalAs(UnmanagedType.Interface), In] StdType.StdPicture pVal);
+        public virtual extern void let_MouseIcon([MarshalAs(UnmanagedType.Interface), In] stdole.StdPicture pVal);
         /// <summary>
         /// Picture uses a VARIANT rather than StdPicture, so get, set and let can carry a picture
         /// object or another value the control accepts.
@@ -162,7 +162,7 @@ namespace UltraGrid
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(-523)]
         public virtual extern void let_Picture([MarshalAs(UnmanagedType.Struct), In] object pVal);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(0x38)]
-        public virtual extern void let_PictureBackground([MarshalAs(UnmanagedType.Interface), In] StdType.StdPicture pVal);
+        public virtual extern void let_PictureBackground([MarshalAs(UnmanagedType.Interface), In] stdole.StdPicture pVal);
         [DispId(0x3fa), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SSAppearance Clone();

@@ -271,7 +271,7 @@ namespace UltraGrid
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
-  public delegate void DSSUltraGridEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
+  public delegate void DSSUltraGridEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int Y);
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
@@ -283,11 +283,11 @@ namespace UltraGrid
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
-  public delegate void DSSUltraGridEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
+  public delegate void DSSUltraGridEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int Y);
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
-  public delegate void DSSUltraGridEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasNameAttribute("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasNameAttribute("StdType.OLE_YPOS_PIXELS")] int Y);
+  public delegate void DSSUltraGridEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int Y);
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
@@ -315,7 +315,7 @@ namespace UltraGrid
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
-  public delegate void DSSUltraGridEvents_OnKillFocusEventHandler([ComAliasNameAttribute("StdType.OLE_HANDLE")] int hWndGettingFocus);
+  public delegate void DSSUltraGridEvents_OnKillFocusEventHandler([ComAliasNameAttribute("stdole.OLE_HANDLE")] int hWndGettingFocus);
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
@@ -323,7 +323,7 @@ namespace UltraGrid
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]
-  public delegate void DSSUltraGridEvents_OnSetFocusEventHandler([ComAliasNameAttribute("StdType.OLE_HANDLE")] int hWndLosingFocus);
+  public delegate void DSSUltraGridEvents_OnSetFocusEventHandler([ComAliasNameAttribute("stdole.OLE_HANDLE")] int hWndLosingFocus);
   
   // Event interface DSSUltraGridEvents
   [ComVisibleAttribute(false)]

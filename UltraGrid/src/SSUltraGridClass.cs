@@ -120,7 +120,7 @@ namespace UltraGrid {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(-512)]
-        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface)] StdType.StdFont pFont);
+        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont pFont);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
@@ -336,16 +336,16 @@ namespace UltraGrid {
         public virtual extern int EstimatedRows { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         
         [DispId(-512)]
-        public virtual extern StdType.StdFont Font { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        public virtual extern stdole.StdFont Font { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
         
         [DispId(2209)]
         public virtual extern bool HasRows { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         
         [DispId(-515)]
-        [ComAliasName("StdType.OLE_HANDLE")] public virtual extern int hWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [ComAliasName("stdole.OLE_HANDLE")] public virtual extern int hWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         
         [DispId(2123)]
-        [ComAliasName("StdType.OLE_HANDLE")] public virtual extern int hWndEdit { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [ComAliasName("stdole.OLE_HANDLE")] public virtual extern int hWndEdit { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         
         [DispId(2101)]
         public virtual extern object ImageList { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.IDispatch)] set; }
@@ -387,7 +387,7 @@ namespace UltraGrid {
         public virtual extern bool Redraw { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         
         [DispId(2172)]
-        [ComAliasName("StdType.OLE_COLOR")] public virtual extern uint RowConnectorColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [ComAliasName("stdole.OLE_COLOR")] public virtual extern uint RowConnectorColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         
         [DispId(2173)]
         public virtual extern Constants_ConnectorStyle RowConnectorStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }

@@ -68,7 +68,7 @@ namespace UltraGrid
         /// passed by value as a StdFont interface.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
-        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface)] StdType.StdFont pFont);
+        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont pFont);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(2205)]
         public virtual extern void let_SortFilter([In, MarshalAs(UnmanagedType.Interface)] ISSUGSortFilter pVal);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2181)]

@@ -248,7 +248,7 @@ namespace UltraGrid {
 		/// </summary>
 		[SpecialName]
 		[DispId(1174)]
-		public virtual extern void let_PreviewWindowIcon([In] [MarshalAs(UnmanagedType.Interface)] StdType.StdPicture pVal);
+		public virtual extern void let_PreviewWindowIcon([In] [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture pVal);
 	}
 
 	/// <summary>

@@ -289,7 +289,7 @@ namespace UltraGrid
 		/// no getter is declared.
 		/// </summary>
 		[DispId(-523)]
-		void let_Picture([In, MarshalAs(UnmanagedType.Interface)] StdType.StdPicture pVal);
+		void let_Picture([In, MarshalAs(UnmanagedType.Interface)] stdole.StdPicture pVal);
 	}
 
 	[ComImport]
