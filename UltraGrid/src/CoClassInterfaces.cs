@@ -143,6 +143,20 @@ namespace UltraGrid
 	}
 
 	[ComImport]
+	[CoClass(typeof(SSImageClass))]
+	[Guid("DECC98E0-EC4E-11D2-93E5-00104B9E078A")]
+	public interface SSImage : ISSImage
+	{
+	}
+
+	[ComImport]
+	[Guid("EB61DB31-B032-11D0-A853-0000C02AC6DB")]
+	[CoClass(typeof(SSImagesClass))]
+	public interface SSImages : ISSImages
+	{
+	}
+
+	[ComImport]
 	[Guid("8598D522-EB6B-4BFC-A2A3-181C38EA5BF0")]
 	[CoClass(typeof(SSLayoutClass))]
 	public interface SSLayout : ISSLayout

@@ -1,0 +1,40 @@
+#pragma warning disable 1591
+
+namespace UltraGrid
+{
+    using System.Runtime.InteropServices;
+    using System;
+    using System.Reflection;
+
+    /// <summary>
+    /// Base interface for collections that support removing items and clearing.
+    /// </summary>
+    [ComImport()]
+    [Guid("DD57A282-74F3-11D3-9484-00104B9E078A")]
+    [TypeLibType(((short)(4176)))]
+    public interface ISSCollectionBaseWithClear : ISSCollectionBase
+    {
+        
+        /// <summary>
+        /// Retrieves a reference to an enumerator for this collection.
+        /// </summary>
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
+            "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
+            "a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        /// <summary>
+        /// Removes the specified element from the collection.
+        /// </summary>
+        [DispId(2002)]
+        void Remove([In()] [MarshalAs(UnmanagedType.Struct)] ref object Index);
+
+        /// <summary>
+        /// Clears the collection of objects.
+        /// </summary>
+        [DispId(-554)]
+        void Clear();
+    }
+}

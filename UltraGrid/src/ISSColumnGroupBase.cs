@@ -1,0 +1,69 @@
+#pragma warning disable 1591
+
+namespace UltraGrid
+{
+    using System.Runtime.InteropServices;
+    using System;
+    using System.Reflection;
+
+    /// <summary>
+    /// The SSColumnGroupBase interface serves as the base for columns and groups.
+    /// </summary>
+    [ComImport()]
+    [Guid("2C0D2210-A987-11D3-94B3-00104B9E078A")]
+    [TypeLibType(((short)(4176)))]
+    public interface ISSColumnGroupBase : ISSObjectBase
+    {
+        
+        /// <summary>
+        /// Returns the pointer to the object. This is typically only useful for determining if two object variables are pointing to the same instance.
+        /// </summary>
+        [DispId(2183)]
+        [TypeLibFunc(((short)(64)))]
+        new int _GetObjectPointer();
+
+        /// <summary>
+        /// Returns or sets a Variant that can save any extraneous data about an SSUltraGrid object.
+        /// </summary>
+        [DispId(39)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        new object get_TagVariant();
+
+        /// <summary>
+        /// Returns or sets a Variant that can save any extraneous data about an SSUltraGrid object.
+        /// </summary>
+        [DispId(39)]
+        new void let_TagVariant([In()] [MarshalAs(UnmanagedType.Struct)] object pVal);
+
+        /// <summary>
+        /// Returns or sets a Variant that can save any extraneous data about an SSUltraGrid object.
+        /// </summary>
+        [DispId(39)]
+        new void set_TagVariant([In()] [MarshalAs(UnmanagedType.Struct)] ref object pVal);
+
+        /// <summary>
+        /// Indicates whether the specified object is the same instance as this object.
+        /// </summary>
+        [DispId(1048)]
+        new bool IsSameAs([In()] [MarshalAs(UnmanagedType.IDispatch)] object ObjectToTest);
+
+        /// <summary>
+        /// Returns or sets an object that defines the appearance of an individual cell.
+        /// </summary>
+        [DispId(1263)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        SSAppearance get_CellAppearance();
+
+        /// <summary>
+        /// Returns or sets an object that defines the appearance of an individual cell.
+        /// </summary>
+        [DispId(1263)]
+        void set_CellAppearance([In()] [MarshalAs(UnmanagedType.Struct)] ref object pVal);
+
+        /// <summary>
+        /// Returns or sets an object that defines the appearance of an individual cell.
+        /// </summary>
+        [DispId(1263)]
+        void let_CellAppearance([In()] [MarshalAs(UnmanagedType.Struct)] object pVal);
+    }
+}
