@@ -40,12 +40,12 @@ namespace UltraGrid
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        new SSLayout Item(
+        SSLayout Item(
         [In][MarshalAs(UnmanagedType.Struct)] ref object Index);
         [DispId(2001)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        new SSLayout Add([In][Optional][MarshalAs(UnmanagedType.BStr)] ref string Key);
+        SSLayout Add([In][Optional][MarshalAs(UnmanagedType.BStr)] ref string Key);
         /// <summary>
         /// Hidden member, declared only to hold its vtable slot.
         /// </summary>

@@ -25,21 +25,21 @@ namespace UltraGrid
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x27)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        new object get_TagVariant();
+        object get_TagVariant();
         [SpecialName]
         [DispId(0x27)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        new void let_TagVariant([In][MarshalAs(UnmanagedType.Struct)] object pVal);
+        void let_TagVariant([In][MarshalAs(UnmanagedType.Struct)] object pVal);
         [SpecialName]
         [DispId(0x27)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        new void set_TagVariant([In][MarshalAs(UnmanagedType.Struct)] ref object pVal);
+        void set_TagVariant([In][MarshalAs(UnmanagedType.Struct)] ref object pVal);
         /// <summary>
         /// IsSameAs compares identity on the control's side, with the argument marshalled as
         /// IDispatch.
         /// </summary>
         [DispId(0x418)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        new bool IsSameAs([In][MarshalAs(UnmanagedType.IDispatch)] object ObjectToTest);
+        bool IsSameAs([In][MarshalAs(UnmanagedType.IDispatch)] object ObjectToTest);
     }
 }

@@ -61,7 +61,7 @@ namespace UltraGrid {
         [DispId(0)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        new SSRow Item([In()] int Index);
+        SSRow Item([In()] int Index);
         /// <summary>
         /// Add takes the row as a COM interface pointer, so the argument must be an SSRow that came
         /// from the grid itself. It must stay the last slot declared, after Item.

@@ -59,7 +59,7 @@ namespace UltraGrid {
         [DispId(0)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        new SSColumn Item([In()] int Index);
+        SSColumn Item([In()] int Index);
         /// <summary>
         /// Descending is marked Optional and passed by reference. When it is left out, the grid
         /// receives a missing argument and sorts ascending, as the summary describes. Passing a
