@@ -10,7 +10,7 @@ namespace UltraGrid
     /// freely, but every DispId must stay equal to the number in the control's type library, or the
     /// event goes to the wrong handler or to none.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1010), Guid("D30CFC71-67B3-11D3-9475-00104B9E078A")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("D30CFC71-67B3-11D3-9475-00104B9E078A")]
     public interface DSSUltraGridEvents
     {
         /// <summary>

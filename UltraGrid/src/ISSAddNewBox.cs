@@ -7,10 +7,10 @@ namespace UltraGrid
     /// Dual interface for the add-new row box; it shares the base members and DispIds with the
     /// other grid objects.
     /// </summary>
-    [ComImport, Guid("2BDC93D6-85CD-4663-A164-430DA1778293"), TypeLibType(((short) (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport, Guid("2BDC93D6-85CD-4663-A164-430DA1778293"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSAddNewBox : ISSObjectBase
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x887)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x887)]
         int _GetObjectPointer();
         [DispId(0x27), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.CompilerServices.SpecialName]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -9,10 +9,10 @@ namespace UltraGrid
     /// Appearance object shared by cells, bands and the add-new box; writes go through COM on the
     /// grid's own object.
     /// </summary>
-    [ComImport, Guid("9E203E40-653D-11D3-B31B-0000C0494A96"), TypeLibType(((short) (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport, Guid("9E203E40-653D-11D3-B31B-0000C0494A96"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSAppearance : ISSObjectBase
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(0x887), TypeLibFunc(0x40)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(0x887), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int _GetObjectPointer();
         [DispId(0x27), SpecialName, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]

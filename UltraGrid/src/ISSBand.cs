@@ -10,14 +10,14 @@ namespace UltraGrid
     /// COM dual interface for a grid band; the DispId values must match the type library, since
     /// late-bound callers dispatch by them rather than by name or order.
     /// </summary>
-    [ComImport, TypeLibType(((short) (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))), Guid("50B8C6C0-6567-11D3-8CE0-A6E28F44752B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("50B8C6C0-6567-11D3-8CE0-A6E28F44752B")]
     public interface ISSBand : ISSObjectBase
     {
         /// <summary>
-        /// Hidden from browsers by TypeLibFunc 0x40; returns a raw pointer as an int, which is only
+        /// Hidden from browsers by FHidden; returns a raw pointer as an int, which is only
         /// 32 bits wide.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x887)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x887)]
         int _GetObjectPointer();
         [DispId(0x27), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -9,13 +9,13 @@ namespace UltraGrid
     /// <summary>
     /// Read-only band collection: it has no Add, Remove or Clear.
     /// </summary>
-    [ComImport, TypeLibType((short) (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), DefaultMember("Item"), Guid("6BE74E7F-67AF-11D3-9475-00104B9E078A")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item"), Guid("6BE74E7F-67AF-11D3-9475-00104B9E078A")]
     public interface ISSBands : ISSCollectionBase
     {
         /// <summary>
         /// DispId -4 is the COM NewEnum id, so foreach can walk the bands.
         /// </summary>
-        [DispId(-4), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         /// <summary>

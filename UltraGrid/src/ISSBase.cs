@@ -6,13 +6,13 @@ namespace UltraGrid
     /// <summary>
     /// Root interface that carries only the hidden object pointer accessor.
     /// </summary>
-    [ComImport, TypeLibType(((short) (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))), Guid("C2BF0C97-1768-4E90-BCD0-D9B2075B0AA8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C2BF0C97-1768-4E90-BCD0-D9B2075B0AA8")]
     public interface ISSBase
     {
         /// <summary>
         /// The pointer comes back as a 32-bit int.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x887)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x887)]
         int _GetObjectPointer();
     }
 }

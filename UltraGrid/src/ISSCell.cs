@@ -8,10 +8,10 @@ namespace UltraGrid
     /// <summary>
     /// DefaultMember Value means default-property access on a cell reads or writes its value.
     /// </summary>
-    [ComImport, Guid("7C4CF6C0-6711-11D3-8CE0-A6E28F44752B"), TypeLibType(((short) (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))), DefaultMember("Value")]
+    [ComImport, Guid("7C4CF6C0-6711-11D3-8CE0-A6E28F44752B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Value")]
     public interface ISSCell : ISSObjectBase
     {
-        [DispId(0x887), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x887), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         int _GetObjectPointer();
         [DispId(0x27), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Struct)]

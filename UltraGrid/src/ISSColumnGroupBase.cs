@@ -11,7 +11,7 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("2C0D2210-A987-11D3-94B3-00104B9E078A")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSColumnGroupBase : ISSObjectBase
     {
         
@@ -19,7 +19,7 @@ namespace UltraGrid
         /// Returns the pointer to the object. This is typically only useful for determining if two object variables are pointing to the same instance.
         /// </summary>
         [DispId(2183)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new int _GetObjectPointer();
 
         /// <summary>

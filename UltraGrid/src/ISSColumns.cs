@@ -11,7 +11,7 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("6BE74E72-67AF-11D3-9475-00104B9E078A")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface ISSColumns : ISSCollectionBase
     {
@@ -19,7 +19,7 @@ namespace UltraGrid
         /// Retrieves a reference to an enumerator for this collection.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]

@@ -11,14 +11,14 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("E034602E-0397-4DE9-BB28-447616B91003")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSDataError : ISSObjectBase
     {
         /// <summary>
         /// Returns the pointer to the object. This is typically only useful for determining if two object variables are pointing to the same instance.
         /// </summary>
         [DispId(2183)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new int _GetObjectPointer();
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("6B976287-3692-11D0-9B8A-0000C0F04C96")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISSDataObject
     {
         /// <summary>

@@ -12,16 +12,16 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("8598D522-EB6B-4BFC-A2A3-181C38EA5BF0")]
-    [TypeLibType((short)4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSLayout : ISSLayoutBase
     {
         /// <summary>
-        /// Hidden member (TypeLibFunc 0x40). It keeps its slot here only so that the later vtable
+        /// Hidden member (FHidden). It keeps its slot here only so that the later vtable
         /// offsets stay correct.
         /// </summary>
         [DispId(2183)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new int _GetObjectPointer();
         /// <summary>
         /// get, let and set share one DispId. let passes the value itself, while set passes it by

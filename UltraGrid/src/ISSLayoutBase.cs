@@ -11,7 +11,7 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("A15F3430-7817-11D3-9488-00104B9E078A")]
-    [TypeLibType((short)4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSLayoutBase : ISSObjectBase
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace UltraGrid
         /// they keep their inherited slots ahead of the layout members.
         /// </summary>
         [DispId(2183)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new int _GetObjectPointer();
         [return: MarshalAs(UnmanagedType.Struct)]

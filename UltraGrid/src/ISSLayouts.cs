@@ -10,7 +10,7 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("2A748087-0088-4578-B7EB-BB34E5367041")]
-    [TypeLibType((short)4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface ISSLayouts : ISSCollectionBaseWithClear
     {
@@ -21,7 +21,7 @@ namespace UltraGrid
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         System.Collections.IEnumerator GetEnumerator();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -51,7 +51,7 @@ namespace UltraGrid
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2003)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void InternalAdd([In][Optional][MarshalAs(UnmanagedType.Struct)] ref object Index);
         /// <summary>
         /// Exists lets callers test a key before calling Item, which may fail on a missing key.

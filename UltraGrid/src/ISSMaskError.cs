@@ -10,13 +10,13 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("71099924-A34C-457C-B451-77884B0B41BD")]
-    [TypeLibType((short)4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSMaskError : ISSObjectBase
     {
         /// <summary>
         /// The hidden pointer accessor is kept for slot order.
         /// </summary>
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2183)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new int _GetObjectPointer();

@@ -10,10 +10,10 @@ namespace UltraGrid
     /// </summary>
     [ComImport()]
     [Guid("07212510-69EE-11D3-9476-00104B9E078A")]
-    [TypeLibType((short)4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSObjectBase : ISSBase
     {
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2183)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new int _GetObjectPointer();

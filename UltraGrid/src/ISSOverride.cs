@@ -6,12 +6,11 @@ using System.Runtime.InteropServices;
 namespace UltraGrid
 {
     /// <summary>
-    /// Flags 4176 (0x1050) combine FHidden, FDual and FDispatchable. The member order below must
-    /// match the type library's vtable exactly, because calls are made by slot position, so never
-    /// reorder, insert or drop members.
+    /// The member order below must match the type library's vtable exactly, because calls are
+    /// made by slot position, so never reorder, insert or drop members.
     /// </summary>
     [Guid("F7A90B60-663F-11D3-8CE0-A6E28F44752B")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISSOverride : ISSObjectBase
     {
@@ -20,7 +19,7 @@ namespace UltraGrid
         /// are therefore declared again here, first and in base order, so that later slots line up.
         /// </summary>
         [DispId(2183)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int _GetObjectPointer();
 

@@ -11,17 +11,17 @@ namespace UltraGrid
     /// </summary>
     [DefaultMember("Item")]
     [Guid("6BE74E7D-67AF-11D3-9475-00104B9E078A")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISSOverrides : ISSCollectionBaseWithClear
     {
         /// <summary>
-        /// DispId -4 marks the standard enumerator member, and TypeLibFunc(1) flags it as
+        /// DispId -4 marks the standard enumerator member, and TypeLibFunc(TypeLibFuncFlags.FRestricted) flags it as
         /// restricted. The custom marshaler turns the returned IEnumVARIANT into an IEnumerator, so
         /// foreach works over the overrides.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IEnumerator GetEnumerator();

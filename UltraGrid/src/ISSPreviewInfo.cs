@@ -8,17 +8,17 @@ namespace UltraGrid
     /// <summary>
     /// The base members repeat here for the same vtable-alignment reason as in ISSOverride.
     /// </summary>
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("1225B760-775A-11D3-B31B-0000C0494A96")]
     public interface ISSPreviewInfo : ISSObjectBase
     {
         /// <summary>
-        /// TypeLibFunc(64) is FHidden, which keeps this member out of object browsers without
+        /// TypeLibFunc(TypeLibFuncFlags.FHidden) is FHidden, which keeps this member out of object browsers without
         /// changing its slot.
         /// </summary>
         [DispId(2183)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int _GetObjectPointer();
 

@@ -9,13 +9,13 @@ namespace UltraGrid
     /// The base members are redeclared first so the page header and footer members land in their
     /// type-library slots.
     /// </summary>
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("28054EE0-774D-11D3-B31B-0000C0494A96")]
     public interface ISSPrintInfo : ISSObjectBase
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(2183)]
         int _GetObjectPointer();
 

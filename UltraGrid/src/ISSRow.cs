@@ -9,7 +9,7 @@ namespace UltraGrid
     /// The Guid and dual dispatch flags must match the control's type library; vtable order follows
     /// member order, so members must not be reordered, added or removed.
     /// </summary>
-    [ComImport, TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))), Guid("6BE74E74-67AF-11D3-9475-00104B9E078A")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6BE74E74-67AF-11D3-9475-00104B9E078A")]
     public interface ISSRow : ISSObjectBase
     {
         #region Methods
@@ -19,7 +19,7 @@ namespace UltraGrid
         /// Redeclared with new because the inherited slots must be repeated in this interface's
         /// vtable, in the same order as ISSObjectBase.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(((short)(TypeLibFuncFlags.FHidden))), DispId(2183)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2183)]
         new int _GetObjectPointer();
 
         #region Property Accessors

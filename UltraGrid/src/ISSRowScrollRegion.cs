@@ -9,7 +9,7 @@ namespace UltraGrid
     /// Must keep the Guid, member order and inherited redeclarations so the vtable matches the
     /// control.
     /// </summary>
-    [ComImport, Guid("6BE74E79-67AF-11D3-9475-00104B9E078A"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport, Guid("6BE74E79-67AF-11D3-9475-00104B9E078A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSRowScrollRegion : ISSScrollRegionBase
     {
         #region Methods
@@ -18,7 +18,7 @@ namespace UltraGrid
         /// These new members repeat ISSScrollRegionBase's slots in the same order; removing one
         /// shifts every later slot.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2183), TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2183), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new int _GetObjectPointer();
 
         #region Property Accessors

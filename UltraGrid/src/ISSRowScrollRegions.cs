@@ -10,7 +10,7 @@ namespace UltraGrid
     /// <summary>
     /// DefaultMember Item makes Item the indexer for late-bound callers.
     /// </summary>
-    [ComImport, DefaultMember("Item"), Guid("07212511-69EE-11D3-9476-00104B9E078A"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport, DefaultMember("Item"), Guid("07212511-69EE-11D3-9476-00104B9E078A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSRowScrollRegions : ISSCollectionBase
     {
         #region Methods
@@ -19,7 +19,7 @@ namespace UltraGrid
         /// DispId -4 is the standard enumerator id; the custom marshaler turns the COM enumerator
         /// into an IEnumerator so foreach works.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
 
         #region Property Accessors

@@ -9,7 +9,7 @@ namespace UltraGrid
     /// Base interface shared by scroll region types; derived interfaces repeat these slots with
     /// new, in this order.
     /// </summary>
-    [ComImport, Guid("D0F4E4F0-ACC2-11D3-94B6-00104B9E078A"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport, Guid("D0F4E4F0-ACC2-11D3-94B6-00104B9E078A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSScrollRegionBase : ISSObjectBase
     {
         #region Methods
@@ -18,7 +18,7 @@ namespace UltraGrid
         /// <summary>
         /// Repeats ISSObjectBase's slots so this vtable stays in line with it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2183), TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2183), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new int _GetObjectPointer();
 
         #region Property Accessors

@@ -9,7 +9,7 @@ namespace UltraGrid
     /// Does not derive from another interface, so ClearAll is the first and only slot after
     /// IDispatch.
     /// </summary>
-    [ComImport, Guid("F8ED0338-6C7B-11D3-947A-00104B9E078A"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport, Guid("F8ED0338-6C7B-11D3-947A-00104B9E078A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISSSelected
     {
         #region Methods

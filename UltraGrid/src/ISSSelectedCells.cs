@@ -11,14 +11,14 @@ namespace UltraGrid
     /// <summary>
     /// ISSSelectedCells - interface for UltraGrid Selected Cell Collection
     /// </summary>
-    [ComImport, Guid("1A131C62-817A-11D3-948F-00104B9E078A"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))), DefaultMember("Item")]
+    [ComImport, Guid("1A131C62-817A-11D3-948F-00104B9E078A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface ISSSelectedCells : ISSCollectionBaseWithClear2
     {
         /// <summary>
         /// Redeclarations with new keep the base collection slots in vtable order ahead of Item and
         /// Add.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(((short)(TypeLibFuncFlags.FRestricted)))] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
 
         /// <summary>

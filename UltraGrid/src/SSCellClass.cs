@@ -14,10 +14,10 @@ namespace UltraGrid
     public class SSCellClass : ISSCell, SSCell
     {
         /// <summary>
-        /// DispId 0x887 is the same on every wrapper class here. TypeLibFunc 0x40 marks the member
+        /// DispId 0x887 is the same on every wrapper class here. FHidden marks the member
         /// as hidden in the type library, so object browsers leave it out.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(0x887)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x887)]
         public virtual extern int _GetObjectPointer();
         /// <summary>
         /// get_, let_ and set_ with the same DispId are the get, by-value put and by-reference put

@@ -14,11 +14,11 @@ namespace UltraGrid
     public class SSCellsClass : ISSCells, SSCells
     {
         /// <summary>
-        /// DispId -4 is the standard NewEnum member, and TypeLibFunc 1 marks it restricted. The
+        /// DispId -4 is the standard NewEnum member, and FRestricted marks it so. The
         /// custom marshaler turns the native IEnumVARIANT into an IEnumerator, so foreach works
         /// over the collection.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

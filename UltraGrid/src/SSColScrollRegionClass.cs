@@ -13,7 +13,7 @@ namespace UltraGrid
     [ComImport, Guid("210F3181-671E-11D3-8CE0-A6E28F44752B"), ClassInterface(ClassInterfaceType.None)]
     public class SSColScrollRegionClass : ISSColScrollRegion, SSColScrollRegion
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x887), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x887), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int _GetObjectPointer();
         [DispId(0x27), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -13,7 +13,7 @@ namespace UltraGrid
     [ComImport, Guid("6BE74E71-67AF-11D3-9475-00104B9E078A"), ClassInterface(ClassInterfaceType.None)]
     public class SSColumnClass : ISSColumn, SSColumn
     {
-        [DispId(0x887), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x887), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int _GetObjectPointer();
         [SpecialName, DispId(0x27), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]

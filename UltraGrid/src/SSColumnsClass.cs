@@ -12,7 +12,7 @@ namespace UltraGrid
     [ComImport, Guid("6BE74E73-67AF-11D3-9475-00104B9E078A"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
     public class SSColumnsClass : ISSColumns, SSColumns
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short)1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]

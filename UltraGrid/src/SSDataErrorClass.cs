@@ -13,7 +13,7 @@ namespace UltraGrid
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("E034602F-0397-4DE9-BB28-447616B91003")]
     public class SSDataErrorClass : ISSDataError, SSDataError
     {
-        [DispId(0x887), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+        [DispId(0x887), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int _GetObjectPointer();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27), SpecialName]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -17,11 +17,11 @@ namespace UltraGrid {
 	[ClassInterface(ClassInterfaceType.None)]
 	public class SSOverrideClass : ISSOverride, SSOverride {
 		/// <summary>
-		/// Marked hidden in the type library (0x40), so it is kept out of browsing tools yet still
+		/// Marked hidden in the type library, so it is kept out of browsing tools yet still
 		/// callable; its int return comes straight from the component.
 		/// </summary>
 		[DispId(2183)]
-		[TypeLibFunc(0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern int _GetObjectPointer();
 		[SpecialName]
 		[DispId(39)]

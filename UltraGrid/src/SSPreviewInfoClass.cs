@@ -16,7 +16,7 @@ namespace UltraGrid {
 	[Guid("1225B761-775A-11D3-B31B-0000C0494A96")]
 	public class SSPreviewInfoClass : ISSPreviewInfo, SSPreviewInfo {
 		[DispId(2183)]
-		[TypeLibFunc(0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern int _GetObjectPointer();
 		[SpecialName]
 		[DispId(39)]

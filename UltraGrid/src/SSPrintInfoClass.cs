@@ -16,7 +16,7 @@ namespace UltraGrid {
 	[ComImport]
 	public class SSPrintInfoClass : ISSPrintInfo, SSPrintInfo {
 		[DispId(2183)]
-		[TypeLibFunc(0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern int _GetObjectPointer();
 		[SpecialName]
 		[DispId(39)]

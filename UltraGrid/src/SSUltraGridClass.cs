@@ -16,12 +16,12 @@ namespace UltraGrid {
     public class SSUltraGridClass : ISSUltraGridControl, SSUltraGrid, DSSUltraGridEvents_Event {
         
         /// <summary>
-        /// Returns a raw object pointer as a 32-bit int. TypeLibFunc 64 marks the member hidden in
+        /// Returns a raw object pointer as a 32-bit int. FHidden marks the member hidden in
         /// the type library.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2183)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int _GetObjectPointer();
         
         /// <summary>
@@ -176,7 +176,7 @@ namespace UltraGrid {
         /// the about box are silently ignored.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-552)]
         public virtual extern void AboutBox();
         

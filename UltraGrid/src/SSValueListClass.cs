@@ -18,7 +18,7 @@ namespace UltraGrid {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2183)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int _GetObjectPointer();
         
         [MethodImpl(MethodImplOptions.InternalCall)]

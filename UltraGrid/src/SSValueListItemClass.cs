@@ -13,7 +13,7 @@ namespace UltraGrid
     [ComImport, Guid("4DAD99A1-772E-11D3-B31B-0000C0494A96"), ClassInterface(ClassInterfaceType.None)]
     public class SSValueListItemClass : ISSValueListItem, SSValueListItem
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x887)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x887)]
         public virtual extern int _GetObjectPointer();
         /// <summary>
         /// TagVariant, Appearance and DataValue each have a get, let and set accessor that share

@@ -14,7 +14,7 @@ namespace UltraGrid
     [ComImport, ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), Guid("DD926641-7729-11D3-B31B-0000C0494A96")]
     public class SSValueListsClass : ISSValueLists, SSValueLists
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d2)]

@@ -14,7 +14,7 @@ namespace UltraGrid
     [DefaultMember("Item"), Guid("1A131C61-817A-11D3-948F-00104B9E078A"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class SSVisibleRowsClass : ISSVisibleRows, SSVisibleRows
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         public virtual extern IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
