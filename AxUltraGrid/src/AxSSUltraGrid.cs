@@ -1482,8 +1482,7 @@ namespace AxUltraGrid {
             if ((this.ocx  == null)) {
                 throw new InvalidActiveXStateException("get_DialogStrings", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.get_DialogStrings(index);
-            return ret;
+            return this.ocx.get_DialogStrings(index);
         }
         
         /// <summary>
@@ -1542,8 +1541,7 @@ namespace AxUltraGrid {
             }
             // The row returned is decided by the control for the given child-row constant. The
             // wrapper adds no null check on the result.
-            UltraGrid.SSRow ret = this.ocx.GetRow(child);
-            return ret;
+            return this.ocx.GetRow(child);
         }
         
         /// <summary>
@@ -1556,24 +1554,21 @@ namespace AxUltraGrid {
             }
             // The same ref variable goes straight to the control, so any change it makes is
             // visible to the caller.
-            UltraGrid.SSRow ret = this.ocx.GetRowFromBookmark(ref bookmark);
-            return ret;
+            return this.ocx.GetRowFromBookmark(ref bookmark);
         }
         
         public virtual UltraGrid.SSUIElement GetUIElement() {
             if ((this.ocx  == null)) {
                 throw new InvalidActiveXStateException("GetUIElement", ActiveXInvokeKind.MethodInvoke);
             }
-            UltraGrid.SSUIElement ret = this.ocx.GetUIElement();
-            return ret;
+            return this.ocx.GetUIElement();
         }
         
         public virtual UltraGrid.SSUIElement GetUIElementPopup(UltraGrid.Constants_UIElementPopup type) {
             if ((this.ocx  == null)) {
                 throw new InvalidActiveXStateException("GetUIElementPopup", ActiveXInvokeKind.MethodInvoke);
             }
-            UltraGrid.SSUIElement ret = this.ocx.GetUIElementPopup(type);
-            return ret;
+            return this.ocx.GetUIElementPopup(type);
         }
         
         public virtual void OLEDrag() {
@@ -1617,8 +1612,7 @@ namespace AxUltraGrid {
             if ((this.ocx  == null)) {
                 throw new InvalidActiveXStateException("ResolveAppearance", ActiveXInvokeKind.MethodInvoke);
             }
-            UltraGrid.SSAppearance ret = this.ocx.ResolveAppearance();
-            return ret;
+            return this.ocx.ResolveAppearance();
         }
         
         public virtual void Refresh() {
@@ -1654,8 +1648,7 @@ namespace AxUltraGrid {
             // The short overload calls the interface method through reflection with ignorePopups
             // set to false. Going through the argument array avoids needing a ref local for the
             // by-reference parameter.
-            UltraGrid.SSUIElement ret = ((UltraGrid.SSUIElement)(typeof(UltraGrid.ISSUltraGridControl).GetMethod("UIElementFromPoint").Invoke(this.ocx, new object[3] {x, y, false})));
-            return ret;
+            return (UltraGrid.SSUIElement)typeof(UltraGrid.ISSUltraGridControl).GetMethod("UIElementFromPoint").Invoke(this.ocx, new object[3] {x, y, false});
         }
         
         public virtual UltraGrid.SSUIElement UIElementFromPoint(float x, float y, ref bool ignorePopups) {
@@ -1663,8 +1656,7 @@ namespace AxUltraGrid {
                 throw new InvalidActiveXStateException("UIElementFromPoint", ActiveXInvokeKind.MethodInvoke);
             }
             // The caller's ignorePopups goes by reference, so the control may change it.
-            UltraGrid.SSUIElement ret = this.ocx.UIElementFromPoint(x, y, ref ignorePopups);
-            return ret;
+            return this.ocx.UIElementFromPoint(x, y, ref ignorePopups);
         }
         
         public virtual void PlaySoundFile(string sound) {
@@ -1728,16 +1720,14 @@ namespace AxUltraGrid {
                 throw new InvalidActiveXStateException("_GetObjectPointer", ActiveXInvokeKind.MethodInvoke);
             }
             // The control returns this as a 32-bit int. It is passed through unchanged.
-            int ret = this.ocx._GetObjectPointer();
-            return ret;
+            return this.ocx._GetObjectPointer();
         }
         
         public virtual bool IsSameAs(object objectToTest) {
             if ((this.ocx  == null)) {
                 throw new InvalidActiveXStateException("IsSameAs", ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.IsSameAs(objectToTest);
-            return ret;
+            return this.ocx.IsSameAs(objectToTest);
         }
         
         public virtual bool get_EventEnabled(UltraGrid.Constants_GridEventIds eventID) {
@@ -1746,8 +1736,7 @@ namespace AxUltraGrid {
             }
             // Indexed property EventEnabled is exposed as a get_ method that takes the event
             // identifier.
-            bool ret = this.ocx.get_EventEnabled(eventID);
-            return ret;
+            return this.ocx.get_EventEnabled(eventID);
         }
         
         public virtual void set_EventEnabled(UltraGrid.Constants_GridEventIds eventID, bool pVal) {
