@@ -23,7 +23,7 @@ namespace UltraGrid {
         /// collection interface are declared again here with "new" because .NET does not lay out
         /// inherited COM members in a derived interface's vtable. Moving, dropping or reordering
         /// any of them makes calls land on the wrong native method. DispId -4 is the standard COM
-        /// id for the enumerator, and TypeLibFunc flag 1 marks it restricted, so it stays hidden
+        /// id for the enumerator, and FRestricted marks it restricted, so it stays hidden
         /// from scripting clients. The custom marshaler wraps the grid's IEnumVARIANT as a .NET
         /// IEnumerator, which is what lets foreach walk the selected rows. The marshaler is named
         /// by its full assembly identity because it is resolved at run time from that string.

@@ -19,9 +19,9 @@ namespace UltraGrid {
         /// <summary>
         /// This interface derives from ISSCollectionBase rather than the version with Clear, so it
         /// has no Remove or Clear slots. The elements returned from a hit test can be read but not
-        /// edited through this interface. The enumerator is redeclared with "new" for the vtable
-        /// layout reason given above, and it is marshalled to an IEnumerator so the elements at a
-        /// point can be walked with foreach.
+        /// edited through this interface. The enumerator is redeclared with "new" because .NET does
+        /// not lay out inherited COM members in a derived interface's vtable, and it is marshalled
+        /// to an IEnumerator so the elements at a point can be walked with foreach.
         /// </summary>
         [DispId(-4)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]

@@ -159,8 +159,8 @@ namespace UltraGrid {
 		[DispId(1019)]
 		public virtual extern void Replace([In] [Optional] [MarshalAs(UnmanagedType.Struct)] ref object NewOverride);
 		/// <summary>
-		/// DispId -554 is the standard dispatch id shared by Clear members here and in the
-		/// collection below.
+		/// DispId -554 is the standard dispatch id shared by Clear members here and in
+		/// SSOverridesClass.
 		/// </summary>
 		[DispId(-554)]
 		public virtual extern void Clear();
